@@ -27,8 +27,8 @@ public class AdmobInterstitial : UnityEngine.MonoBehaviour
         AdmobInterstitial.s_Controller = this;
 		// An instance of AndroidJavaObject jo.
         AdmobInterstitial.jo = new UnityEngine.AndroidJavaObject("com.example.googleplayplugin.playads");
-		// Calling a Java method with java object typecasted to AndroidJavaObject and the method name to play interstitials.
-        (AdmobInterstitial.jo).Call("playintads", new System.Object[]{InterUnit_Id});
+		// Calling the Java method of jo that plays interstitials, with the ad unit id.
+        AdmobInterstitial.jo.Call("playintads", InterUnit_Id);
     }
     // Update is called once per frame
     private void Update()
