@@ -34,7 +34,7 @@ public class AdmobInterstitial : UnityEngine.MonoBehaviour
     private void Update()
     {
 		// Check whether the interstitial ad is loaded and has not been displayed yet.
-        if ((jo).Call<bool>("isInterstitialLoaded") && this.bol_ == true)
+        if (jo.Call<bool>("isInterstitialLoaded") && this.bol_)
         {
 			// Setting display interstitial value to be false.
             bol_ = false;
